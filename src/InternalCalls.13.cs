@@ -1,6 +1,5 @@
 using System;
 using WinRTBridge;
-using Windows.Foundation;
 
 namespace UnityEngineProxy
 {

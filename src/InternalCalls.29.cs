@@ -13,7 +13,6 @@ using System.Runtime.CompilerServices;
 using WinRTBridge;
 using UnityEngine;
 using System.Security;
-using UnityEngine.Internal;
 
 namespace UnityEngineProxy
 {

@@ -1,5 +1,4 @@
 using System;
-using AOT;
 using UnityEngine;
 using Object = System.Object;
 using WinRTBridge;

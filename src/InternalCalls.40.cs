@@ -10,9 +10,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityEngine.Bindings;
 using System.Security.Cryptography;
-using UnityEngine.Scripting;
 using WinRTBridge;
 
 namespace UnityEngineProxy

@@ -15,7 +15,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using UnityEngine.Bindings;
 using WinRTBridge;
 
 namespace UnityEngineProxy

@@ -9,7 +9,6 @@
  */
 using System;
 using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices.WindowsRuntime;
 using UnityEngine;
 using WinRTBridge;
 

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using WinRTBridge;
-using UnityEngine.Playables;
-using UnityEngine.Profiling;
-using UnityEngine.Rendering;
 
 namespace UnityEngineProxy
 {

@@ -14,7 +14,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Buffers;
 using UnityEngine;
-using UnityEngine.Internal;
 using WinRTBridge;
 
 namespace UnityEngineProxy

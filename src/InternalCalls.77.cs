@@ -2,10 +2,6 @@ using System;
 using System.Runtime;
 using System.Runtime.CompilerServices;
 using WinRTBridge;
-using UnityEngine.UIElements;
-using UnityEngine.Rendering;
-using System.Runtime.InteropServices.WindowsRuntime;
-using Windows.UI.Popups;
 
 
 namespace UnityEngineProxy

@@ -9,7 +9,6 @@
  */
 using System;
 using WinRTBridge;
-using UnityEngine.Scripting;
 
 namespace UnityEngineProxy
 {

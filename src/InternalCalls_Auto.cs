@@ -4,7 +4,6 @@ using System;
 using System.Runtime.CompilerServices;
 using WinRTBridge;
 using UnityEngine;
-using UnityEngine.Assertions;
 
 using Object = UnityEngine.Object;
 
