@@ -9,15 +9,10 @@ namespace Tests
     public class RuleTests
     {
         [Fact]
-        public void StringThatTheEngineLeavesNullComesBackEmpty()
-        {
-            Assert.Equal("", InternalCalls.Object_Get_Custom_PropName(new EngineObject()));
-        }
-
-        [Fact]
-        public void StringSetIsReadBack()
+        public void StringResults()
         {
             var obj = new EngineObject();
+            Assert.Equal("", InternalCalls.Object_Get_Custom_PropName(obj));
             InternalCalls.Object_Set_Custom_PropName(obj, "Player");
             Assert.Equal("Player", InternalCalls.Object_Get_Custom_PropName(obj));
         }
