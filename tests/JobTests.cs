@@ -8,8 +8,16 @@ namespace Tests
     /// <summary>One short test for each job: a setter and its getter through the native stand-in.</summary>
     public class JobTests
     {
-        readonly EngineObject first = new EngineObject();
-        readonly EngineObject second = new EngineObject();
+        /// <summary>Sets a different value on each of two objects and reads each back.</summary>
+        static void KeptPerObject<T>(Action<EngineObject, T> set, Func<EngineObject, T> get, T firstValue, T secondValue)
+        {
+            var first = new EngineObject();
+            var second = new EngineObject();
+            set(first, firstValue);
+            set(second, secondValue);
+            Assert.Equal(firstValue, get(first));
+            Assert.Equal(secondValue, get(second));
+        }
 
         [Fact]
         public void Bridge()
@@ -19,13 +27,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Objects()
-        {
-            InternalCalls.GameObject_Set_Custom_PropLayer(first, 3);
-            InternalCalls.GameObject_Set_Custom_PropLayer(second, 9);
-            Assert.Equal(3, InternalCalls.GameObject_Get_Custom_PropLayer(first));
-            Assert.Equal(9, InternalCalls.GameObject_Get_Custom_PropLayer(second));
-        }
+        public void Objects() => KeptPerObject<int>(InternalCalls.GameObject_Set_Custom_PropLayer, InternalCalls.GameObject_Get_Custom_PropLayer, 3, 9);
 
         [Fact]
         public void Settings()
@@ -35,103 +37,39 @@ namespace Tests
         }
 
         [Fact]
-        public void Cameras()
-        {
-            InternalCalls.Camera_Set_Custom_PropCullingMask(first, 0x0F);
-            InternalCalls.Camera_Set_Custom_PropCullingMask(second, 0x30);
-            Assert.Equal(0x0F, InternalCalls.Camera_Get_Custom_PropCullingMask(first));
-            Assert.Equal(0x30, InternalCalls.Camera_Get_Custom_PropCullingMask(second));
-        }
+        public void Cameras() => KeptPerObject<int>(InternalCalls.Camera_Set_Custom_PropCullingMask, InternalCalls.Camera_Get_Custom_PropCullingMask, 0x0F, 0x30);
 
         [Fact]
-        public void Materials()
-        {
-            InternalCalls.Material_Set_Custom_PropRenderQueue(first, 2000);
-            InternalCalls.Material_Set_Custom_PropRenderQueue(second, 3000);
-            Assert.Equal(2000, InternalCalls.Material_Get_Custom_PropRenderQueue(first));
-            Assert.Equal(3000, InternalCalls.Material_Get_Custom_PropRenderQueue(second));
-        }
+        public void Materials() => KeptPerObject<int>(InternalCalls.Material_Set_Custom_PropRenderQueue, InternalCalls.Material_Get_Custom_PropRenderQueue, 2000, 3000);
 
         [Fact]
-        public void Physics()
-        {
-            InternalCalls.Rigidbody_Set_Custom_PropMass(first, 1.5f);
-            InternalCalls.Rigidbody_Set_Custom_PropMass(second, 70f);
-            Assert.Equal(1.5f, InternalCalls.Rigidbody_Get_Custom_PropMass(first));
-            Assert.Equal(70f, InternalCalls.Rigidbody_Get_Custom_PropMass(second));
-        }
+        public void Physics() => KeptPerObject<float>(InternalCalls.Rigidbody_Set_Custom_PropMass, InternalCalls.Rigidbody_Get_Custom_PropMass, 1.5f, 70f);
 
         [Fact]
-        public void Physics2D()
-        {
-            InternalCalls.Rigidbody2D_Set_Custom_PropMass(first, 0.25f);
-            InternalCalls.Rigidbody2D_Set_Custom_PropMass(second, 4f);
-            Assert.Equal(0.25f, InternalCalls.Rigidbody2D_Get_Custom_PropMass(first));
-            Assert.Equal(4f, InternalCalls.Rigidbody2D_Get_Custom_PropMass(second));
-        }
+        public void Physics2D() => KeptPerObject<float>(InternalCalls.Rigidbody2D_Set_Custom_PropMass, InternalCalls.Rigidbody2D_Get_Custom_PropMass, 0.25f, 4f);
 
         [Fact]
-        public void Particles()
-        {
-            InternalCalls.ParticleAnimator_Set_Custom_PropDamping(first, 0.5f);
-            InternalCalls.ParticleAnimator_Set_Custom_PropDamping(second, 0.9f);
-            Assert.Equal(0.5f, InternalCalls.ParticleAnimator_Get_Custom_PropDamping(first));
-            Assert.Equal(0.9f, InternalCalls.ParticleAnimator_Get_Custom_PropDamping(second));
-        }
+        public void Particles() => KeptPerObject<float>(InternalCalls.ParticleAnimator_Set_Custom_PropDamping, InternalCalls.ParticleAnimator_Get_Custom_PropDamping, 0.5f, 0.9f);
 
         [Fact]
-        public void Animation()
-        {
-            InternalCalls.Animator_Set_Custom_PropApplyRootMotion(first, true);
-            InternalCalls.Animator_Set_Custom_PropApplyRootMotion(second, false);
-            Assert.True(InternalCalls.Animator_Get_Custom_PropApplyRootMotion(first));
-            Assert.False(InternalCalls.Animator_Get_Custom_PropApplyRootMotion(second));
-        }
+        public void Animation() => KeptPerObject<bool>(InternalCalls.Animator_Set_Custom_PropApplyRootMotion, InternalCalls.Animator_Get_Custom_PropApplyRootMotion, true, false);
 
         [Fact]
-        public void Audio()
-        {
-            InternalCalls.AudioSource_Set_Custom_PropPriority(first, 64);
-            InternalCalls.AudioSource_Set_Custom_PropPriority(second, 200);
-            Assert.Equal(64, InternalCalls.AudioSource_Get_Custom_PropPriority(first));
-            Assert.Equal(200, InternalCalls.AudioSource_Get_Custom_PropPriority(second));
-        }
+        public void Audio() => KeptPerObject<int>(InternalCalls.AudioSource_Set_Custom_PropPriority, InternalCalls.AudioSource_Get_Custom_PropPriority, 64, 200);
 
         [Fact]
-        public void UserInterface()
-        {
-            InternalCalls.CanvasGroup_Set_Custom_PropInteractable(first, true);
-            InternalCalls.CanvasGroup_Set_Custom_PropInteractable(second, false);
-            Assert.True(InternalCalls.CanvasGroup_Get_Custom_PropInteractable(first));
-            Assert.False(InternalCalls.CanvasGroup_Get_Custom_PropInteractable(second));
-        }
+        public void UserInterface() => KeptPerObject<bool>(InternalCalls.CanvasGroup_Set_Custom_PropInteractable, InternalCalls.CanvasGroup_Get_Custom_PropInteractable, true, false);
 
         [Fact]
-        public void Navigation()
-        {
-            InternalCalls.NavMeshAgent_Set_Custom_PropSpeed(first, 3.5f);
-            InternalCalls.NavMeshAgent_Set_Custom_PropSpeed(second, 8f);
-            Assert.Equal(3.5f, InternalCalls.NavMeshAgent_Get_Custom_PropSpeed(first));
-            Assert.Equal(8f, InternalCalls.NavMeshAgent_Get_Custom_PropSpeed(second));
-        }
+        public void Navigation() => KeptPerObject<float>(InternalCalls.NavMeshAgent_Set_Custom_PropSpeed, InternalCalls.NavMeshAgent_Get_Custom_PropSpeed, 3.5f, 8f);
 
         [Fact]
-        public void Speech()
-        {
-            InternalCalls.DictationRecognizer_CUSTOM_SetAutoSilenceTimeoutSeconds(first.m_CachedPtr, 20f);
-            InternalCalls.DictationRecognizer_CUSTOM_SetAutoSilenceTimeoutSeconds(second.m_CachedPtr, 5f);
-            Assert.Equal(20f, InternalCalls.DictationRecognizer_CUSTOM_GetAutoSilenceTimeoutSeconds(first.m_CachedPtr));
-            Assert.Equal(5f, InternalCalls.DictationRecognizer_CUSTOM_GetAutoSilenceTimeoutSeconds(second.m_CachedPtr));
-        }
+        public void Speech() => KeptPerObject<float>(
+            (obj, value) => InternalCalls.DictationRecognizer_CUSTOM_SetAutoSilenceTimeoutSeconds(obj.m_CachedPtr, value),
+            obj => InternalCalls.DictationRecognizer_CUSTOM_GetAutoSilenceTimeoutSeconds(obj.m_CachedPtr), 20f, 5f);
 
         [Fact]
-        public void Terrain()
-        {
-            InternalCalls.Terrain_Set_Custom_PropDrawHeightmap(first, true);
-            InternalCalls.Terrain_Set_Custom_PropDrawHeightmap(second, false);
-            Assert.True(InternalCalls.Terrain_Get_Custom_PropDrawHeightmap(first));
-            Assert.False(InternalCalls.Terrain_Get_Custom_PropDrawHeightmap(second));
-        }
+        public void Terrain() => KeptPerObject<bool>(InternalCalls.Terrain_Set_Custom_PropDrawHeightmap, InternalCalls.Terrain_Get_Custom_PropDrawHeightmap, true, false);
 
         [Fact]
         public void Networking()
