@@ -22,20 +22,20 @@ source, target = sys.argv[1], sys.argv[2]
 entries = {}
 for ret, name, params in re.findall(r'public static extern (\S+) (\w+)\((.*)\);', open(source).read()):
     args = [p.split() for p in params.split(', ')]
-    entries[name] = (ret, [(a[-2], a[-1].lstrip('@')) for a in args], args[-1][0] == 'out')
+    entries[name] = (ret, [(a[-2], a[-1].lstrip('@')) for a in args])
 
 def receiver(args):
     return args[0][1] == 'self' if args[:-1] else False
 
 pairs = {}
-for name, (ret, args, _) in entries.items():
+for name, (ret, args) in entries.items():
     for pattern, getter_name in TWINS:
         if not pattern.match(name) or ret != 'void':
             continue
         getter_name = pattern.sub(getter_name, name)
         if getter_name not in entries:
             continue
-        getter_ret, getter_args, _ = entries[getter_name]
+        getter_ret, getter_args = entries[getter_name]
         values = args[1:-1] if receiver(args) else args[:-1]
         if len(values) != 1 or receiver(getter_args) != receiver(args) or len(getter_args) != len(args) - 1:
             continue
@@ -50,8 +50,9 @@ out = ['/* Written by entries.py from the PInvokeCalls declarations; do not edit
        'int64_t engine_null_reference(void);',
        'void engine_store(int, intptr_t, int64_t);', 'int64_t engine_load(int, intptr_t);',
        'void engine_store_text(int, intptr_t, const uint16_t *);', 'uint16_t *engine_load_text(int, intptr_t);']
-for name, (ret, args, has_error) in entries.items():
-    c_args = ['%s a%d' % (C_TYPES[t] + (' *' if i == len(args) - 1 and has_error else ''), i) for i, (t, _) in enumerate(args)]
+for name, (ret, args) in entries.items():
+    # The error slot, an out long, is always the last parameter.
+    c_args = ['%s a%d' % (C_TYPES[t] + (' *' if i == len(args) - 1 else ''), i) for i, (t, _) in enumerate(args)]
     error = 'a%d' % (len(args) - 1)
     zero = 'return;' if ret == 'void' else 'return 0;'
     body = ['*%s = 0;' % error]
