@@ -627,19 +627,19 @@ namespace UnityEngineProxy
             public static extern void AnimationState_Set_Custom_PropName(long self, IntPtr paramValuePtr, out long exceptionGCHandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void AnimationState_Set_Custom_PropNormalizedSpeed(long Param_object_to_gcHandle0, float paramValue, out long InternalCall_result);
+            public static extern void AnimationState_Set_Custom_PropNormalizedSpeed(long self, float paramValue, out long InternalCall_result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void AnimationState_Set_Custom_PropNormalizedTime(long Param_object_to_gcHandle0, float paramValue, out long InternalCall_result);
+            public static extern void AnimationState_Set_Custom_PropNormalizedTime(long self, float paramValue, out long InternalCall_result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void AnimationState_Set_Custom_PropSpeed(long Param_object_to_gcHandle0, float paramValue, out long InternalCall_result);
+            public static extern void AnimationState_Set_Custom_PropSpeed(long self, float paramValue, out long InternalCall_result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void AnimationState_Set_Custom_PropTime(long Param_object_to_gcHandle0, float paramValue, out long InternalCall_result);
+            public static extern void AnimationState_Set_Custom_PropTime(long self, float paramValue, out long InternalCall_result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void AnimationState_Set_Custom_PropWeight(long Param_object_to_gcHandle0, float paramValue, out long InternalCall_result);
+            public static extern void AnimationState_Set_Custom_PropWeight(long self, float paramValue, out long InternalCall_result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
             public static extern void Animation_CUSTOM_AddClip(IntPtr self, IntPtr clip, IntPtr newNamePtr, int firstFrame, int lastFrame, bool addLoopFrame, out long ex);
@@ -3219,7 +3219,7 @@ namespace UnityEngineProxy
             public static extern bool Collider2D_Get_Custom_PropUsedByEffector(long self, out long __exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void Collider2D_Set_Custom_PropDensity(long Param_object_to_gcHandle0, float paramValue, out long InternalCall_result);
+            public static extern void Collider2D_Set_Custom_PropDensity(long self, float paramValue, out long InternalCall_result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
             public static extern void Collider2D_Set_Custom_PropSharedMaterial(long self, IntPtr paramValue, out long exceptionGCHandle);
@@ -3255,7 +3255,7 @@ namespace UnityEngineProxy
             public static extern long Collider_Get_Custom_PropSharedMaterial(long self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void Collider_Set_Custom_PropContactOffset(long Param_object_to_gcHandle0, float paramValue, out long InternalCall_result);
+            public static extern void Collider_Set_Custom_PropContactOffset(long self, float paramValue, out long InternalCall_result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
             public static extern void Collider_Set_Custom_PropMaterial(long self, IntPtr paramValue, out long exceptionGCHandle);
@@ -3591,7 +3591,7 @@ namespace UnityEngineProxy
             public static extern byte ConnectionConfigInternal_CUSTOM_AddChannel(long self, int paramValue, out long exception_gc_handle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ConnectionConfigInternal_CUSTOM_InitBandwidthPeakFactor(long Param_object_to_gcHandle0, float paramValue, out long InternalCall_result);
+            public static extern void ConnectionConfigInternal_CUSTOM_InitBandwidthPeakFactor(long self, float paramValue, out long InternalCall_result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
             public static extern void ConnectionConfigInternal_CUSTOM_InitFragmentSize(long self, ushort paramValue, out long result);
@@ -3942,7 +3942,7 @@ namespace UnityEngineProxy
             public static extern string DownloadHandlerBuffer_CUSTOM_InternalGetText(long self, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void DownloadHandler_CUSTOM_INTERNAL_CALL_InternalCreateAssetBundle(long arg_self, IntPtr url_ptr, IntPtr hash, uint crc, out long retObj);
+            public static extern void DownloadHandler_CUSTOM_INTERNAL_CALL_InternalCreateAssetBundle(long self, IntPtr url_ptr, IntPtr hash, uint crc, out long retObj);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
             public static extern void DownloadHandler_CUSTOM_InternalCreateAssetBundle(long self, IntPtr url_ptr, uint crc, out long __returnedExceptionScriptingObject);
@@ -4056,7 +4056,7 @@ namespace UnityEngineProxy
             public static extern void Event_Set_Custom_PropCommandName(long self, IntPtr paramValuePtr, out long exceptionGCHandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void Event_Set_Custom_PropPressure(long Param_object_to_gcHandle0, float paramValue, out long InternalCall_result);
+            public static extern void Event_Set_Custom_PropPressure(long self, float paramValue, out long InternalCall_result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
             public static extern void File_CUSTOM_Delete(IntPtr path_pinned, out long exception);
@@ -4446,10 +4446,10 @@ namespace UnityEngineProxy
             public static extern bool GUIStyle_Get_Custom_PropWordWrap(long self, out long __exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void GUIStyle_Set_Custom_PropFixedHeight(long Param_object_to_gcHandle0, float paramValue, out long InternalCall_result);
+            public static extern void GUIStyle_Set_Custom_PropFixedHeight(long self, float paramValue, out long InternalCall_result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void GUIStyle_Set_Custom_PropFixedWidth(long Param_object_to_gcHandle0, float paramValue, out long InternalCall_result);
+            public static extern void GUIStyle_Set_Custom_PropFixedWidth(long self, float paramValue, out long InternalCall_result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
             public static extern void GUIStyle_Set_Custom_PropName(long self, IntPtr paramValuePtr, out long exceptionGCHandle);
@@ -4860,16 +4860,16 @@ namespace UnityEngineProxy
             public static extern void Gizmos_CUSTOM_INTERNAL_set_matrix(IntPtr paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void GlobalConfigInternal_CUSTOM_InitMaxHosts(long unpinned_self, ushort size, out long exception_gchandle);
+            public static extern void GlobalConfigInternal_CUSTOM_InitMaxHosts(long self, ushort size, out long exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void GlobalConfigInternal_CUSTOM_InitMaxPacketSize(long unpinned_self, ushort size, out long exception_gchandle);
+            public static extern void GlobalConfigInternal_CUSTOM_InitMaxPacketSize(long self, ushort size, out long exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
             public static extern void GlobalConfigInternal_CUSTOM_InitReactorMaximumReceivedMessages(long self, ushort size, out long result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void GlobalConfigInternal_CUSTOM_InitReactorMaximumSentMessages(long unpinned_self, ushort size, out long exception_gchandle);
+            public static extern void GlobalConfigInternal_CUSTOM_InitReactorMaximumSentMessages(long self, ushort size, out long exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
             public static extern void GlobalConfigInternal_CUSTOM_InitReactorModel(long self, byte model, out long exception_gc_handle);
@@ -7725,280 +7725,280 @@ namespace UnityEngineProxy
             public static extern void ParticleSystem_CUSTOM_SetParticles(IntPtr self, long particles_, int size, out long __retexception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_GetBounce(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_GetBounce(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_CollisionModule_CUSTOM_GetBounceMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_CollisionModule_CUSTOM_GetBounceMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_CollisionModule_CUSTOM_GetCollidesWith(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_CollisionModule_CUSTOM_GetCollidesWith(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_GetDampen(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_GetDampen(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_CollisionModule_CUSTOM_GetDampenMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_CollisionModule_CUSTOM_GetDampenMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_CollisionModule_CUSTOM_GetEnableDynamicColliders(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_CollisionModule_CUSTOM_GetEnableDynamicColliders(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_CollisionModule_CUSTOM_GetEnableInteriorCollisions(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_CollisionModule_CUSTOM_GetEnableInteriorCollisions(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_CollisionModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_CollisionModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_GetLifetimeLoss(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_GetLifetimeLoss(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_CollisionModule_CUSTOM_GetLifetimeLossMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_CollisionModule_CUSTOM_GetLifetimeLossMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_CollisionModule_CUSTOM_GetMaxCollisionShapes(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_CollisionModule_CUSTOM_GetMaxCollisionShapes(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_CollisionModule_CUSTOM_GetMaxKillSpeed(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_CollisionModule_CUSTOM_GetMaxKillSpeed(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_CollisionModule_CUSTOM_GetMaxPlaneCount(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_CollisionModule_CUSTOM_GetMaxPlaneCount(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_CollisionModule_CUSTOM_GetMinKillSpeed(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_CollisionModule_CUSTOM_GetMinKillSpeed(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_CollisionModule_CUSTOM_GetMode(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_CollisionModule_CUSTOM_GetMode(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern long ParticleSystem_CollisionModule_CUSTOM_GetPlane(IntPtr system, int index, out long exception);
+            public static extern long ParticleSystem_CollisionModule_CUSTOM_GetPlane(IntPtr self, int index, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_CollisionModule_CUSTOM_GetQuality(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_CollisionModule_CUSTOM_GetQuality(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_CollisionModule_CUSTOM_GetRadiusScale(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_CollisionModule_CUSTOM_GetRadiusScale(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_CollisionModule_CUSTOM_GetType(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_CollisionModule_CUSTOM_GetType(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_CollisionModule_CUSTOM_GetUsesCollisionMessages(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_CollisionModule_CUSTOM_GetUsesCollisionMessages(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_CollisionModule_CUSTOM_GetVoxelSize(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_CollisionModule_CUSTOM_GetVoxelSize(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetBounce(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetBounce(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetBounceMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetBounceMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetCollidesWith(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetCollidesWith(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetDampen(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetDampen(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetDampenMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetDampenMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetEnableDynamicColliders(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetEnableDynamicColliders(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetEnableInteriorCollisions(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetEnableInteriorCollisions(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetLifetimeLoss(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetLifetimeLoss(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetLifetimeLossMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetLifetimeLossMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetMaxCollisionShapes(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetMaxCollisionShapes(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetMaxKillSpeed(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetMaxKillSpeed(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetMinKillSpeed(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetMinKillSpeed(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetMode(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetMode(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetPlane(IntPtr system, int index, IntPtr transform, out long exception);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetPlane(IntPtr self, int index, IntPtr transform, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetQuality(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetQuality(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetRadiusScale(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetRadiusScale(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetType(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetType(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetUsesCollisionMessages(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetUsesCollisionMessages(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetVoxelSize(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_CollisionModule_CUSTOM_SetVoxelSize(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ColorBySpeedModule_CUSTOM_GetColor(IntPtr system, IntPtr gradient, out long exception);
+            public static extern void ParticleSystem_ColorBySpeedModule_CUSTOM_GetColor(IntPtr self, IntPtr gradient, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_ColorBySpeedModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_ColorBySpeedModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ColorBySpeedModule_CUSTOM_INTERNAL_CALL_GetRange(IntPtr system, IntPtr paramValue, out long exception);
+            public static extern void ParticleSystem_ColorBySpeedModule_CUSTOM_INTERNAL_CALL_GetRange(IntPtr self, IntPtr paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ColorBySpeedModule_CUSTOM_INTERNAL_CALL_SetRange(IntPtr system, IntPtr paramValue, out long exception);
+            public static extern void ParticleSystem_ColorBySpeedModule_CUSTOM_INTERNAL_CALL_SetRange(IntPtr self, IntPtr paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ColorBySpeedModule_CUSTOM_SetColor(IntPtr system, IntPtr gradient, out long exception);
+            public static extern void ParticleSystem_ColorBySpeedModule_CUSTOM_SetColor(IntPtr self, IntPtr gradient, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ColorBySpeedModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_ColorBySpeedModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ColorOverLifetimeModule_CUSTOM_GetColor(IntPtr system, IntPtr gradient, out long exception);
+            public static extern void ParticleSystem_ColorOverLifetimeModule_CUSTOM_GetColor(IntPtr self, IntPtr gradient, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_ColorOverLifetimeModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_ColorOverLifetimeModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ColorOverLifetimeModule_CUSTOM_SetColor(IntPtr system, IntPtr gradient, out long exception);
+            public static extern void ParticleSystem_ColorOverLifetimeModule_CUSTOM_SetColor(IntPtr self, IntPtr gradient, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ColorOverLifetimeModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_ColorOverLifetimeModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CustomDataModule_CUSTOM_GetColor(IntPtr system, int stream, IntPtr gradient, out long exception);
+            public static extern void ParticleSystem_CustomDataModule_CUSTOM_GetColor(IntPtr self, int stream, IntPtr gradient, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_CustomDataModule_CUSTOM_GetEnabled(IntPtr system, out long exceptionGCHandleId);
+            public static extern bool ParticleSystem_CustomDataModule_CUSTOM_GetEnabled(IntPtr self, out long exceptionGCHandleId);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_CustomDataModule_CUSTOM_GetMode(IntPtr system, int stream, out long exceptionGCHandle);
+            public static extern int ParticleSystem_CustomDataModule_CUSTOM_GetMode(IntPtr self, int stream, out long exceptionGCHandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_CustomDataModule_CUSTOM_GetVectorComponentCount(IntPtr system, int stream, out long exceptionGCHandle);
+            public static extern int ParticleSystem_CustomDataModule_CUSTOM_GetVectorComponentCount(IntPtr self, int stream, out long exceptionGCHandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CustomDataModule_CUSTOM_SetColor(IntPtr system, int stream, IntPtr gradient, out long exception);
+            public static extern void ParticleSystem_CustomDataModule_CUSTOM_SetColor(IntPtr self, int stream, IntPtr gradient, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CustomDataModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long exceptionHandle);
+            public static extern void ParticleSystem_CustomDataModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long exceptionHandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CustomDataModule_CUSTOM_SetMode(IntPtr system, int stream, int mode, out long exception);
+            public static extern void ParticleSystem_CustomDataModule_CUSTOM_SetMode(IntPtr self, int stream, int mode, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_CustomDataModule_CUSTOM_SetVectorComponentCount(IntPtr system, int stream, int count, out long exception);
+            public static extern void ParticleSystem_CustomDataModule_CUSTOM_SetVectorComponentCount(IntPtr self, int stream, int count, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_EmissionModule_CUSTOM_GetBurstCount(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_EmissionModule_CUSTOM_GetBurstCount(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_EmissionModule_CUSTOM_GetBursts(IntPtr system, long bursts, out long gcHandledException);
+            public static extern int ParticleSystem_EmissionModule_CUSTOM_GetBursts(IntPtr self, long bursts, out long gcHandledException);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_EmissionModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_EmissionModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_EmissionModule_CUSTOM_GetRateOverDistance(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_EmissionModule_CUSTOM_GetRateOverDistance(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_EmissionModule_CUSTOM_GetRateOverDistanceMultiplier(IntPtr system, out long exception);
+            public static extern float ParticleSystem_EmissionModule_CUSTOM_GetRateOverDistanceMultiplier(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_EmissionModule_CUSTOM_GetRateOverTime(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_EmissionModule_CUSTOM_GetRateOverTime(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_EmissionModule_CUSTOM_GetRateOverTimeMultiplier(IntPtr system, out long exception);
+            public static extern float ParticleSystem_EmissionModule_CUSTOM_GetRateOverTimeMultiplier(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_EmissionModule_CUSTOM_SetBursts(IntPtr system_, long bursts_, int size, out long __retexception);
+            public static extern void ParticleSystem_EmissionModule_CUSTOM_SetBursts(IntPtr self, long bursts_, int size, out long __retexception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_EmissionModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_EmissionModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_EmissionModule_CUSTOM_SetRateOverDistance(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_EmissionModule_CUSTOM_SetRateOverDistance(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_EmissionModule_CUSTOM_SetRateOverTime(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_EmissionModule_CUSTOM_SetRateOverTime(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_ExternalForcesModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_ExternalForcesModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_ExternalForcesModule_CUSTOM_GetMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_ExternalForcesModule_CUSTOM_GetMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ExternalForcesModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_ExternalForcesModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ExternalForcesModule_CUSTOM_SetMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_ExternalForcesModule_CUSTOM_SetMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetRandomized(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetRandomized(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetWorldSpace(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetWorldSpace(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetX(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetX(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetXMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetXMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetY(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetY(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetYMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetYMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetZ(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetZ(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetZMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_ForceOverLifetimeModule_CUSTOM_GetZMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetRandomized(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetRandomized(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetWorldSpace(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetWorldSpace(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetX(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetX(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetXMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetXMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetY(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetY(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetYMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetYMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetZ(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetZ(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetZMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_ForceOverLifetimeModule_CUSTOM_SetZMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
             public static extern float ParticleSystem_Get_Custom_PropDuration(IntPtr self, out long exception);
@@ -8064,586 +8064,586 @@ namespace UnityEngineProxy
             public static extern bool ParticleSystem_Get_Custom_PropUseAutoRandomSeed(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_InheritVelocityModule_CUSTOM_GetCurve(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_InheritVelocityModule_CUSTOM_GetCurve(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_InheritVelocityModule_CUSTOM_GetCurveMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_InheritVelocityModule_CUSTOM_GetCurveMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_InheritVelocityModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_InheritVelocityModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_InheritVelocityModule_CUSTOM_GetMode(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_InheritVelocityModule_CUSTOM_GetMode(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_InheritVelocityModule_CUSTOM_SetCurve(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_InheritVelocityModule_CUSTOM_SetCurve(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_InheritVelocityModule_CUSTOM_SetCurveMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_InheritVelocityModule_CUSTOM_SetCurveMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_InheritVelocityModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_InheritVelocityModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_InheritVelocityModule_CUSTOM_SetMode(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_InheritVelocityModule_CUSTOM_SetMode(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_LightsModule_CUSTOM_GetAlphaAffectsIntensity(IntPtr system, out long exceptionGCHandleId);
+            public static extern bool ParticleSystem_LightsModule_CUSTOM_GetAlphaAffectsIntensity(IntPtr self, out long exceptionGCHandleId);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_LightsModule_CUSTOM_GetEnabled(IntPtr system, out long exceptionGCHandleId);
+            public static extern bool ParticleSystem_LightsModule_CUSTOM_GetEnabled(IntPtr self, out long exceptionGCHandleId);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LightsModule_CUSTOM_GetIntensity(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_LightsModule_CUSTOM_GetIntensity(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_LightsModule_CUSTOM_GetIntensityMultiplier(IntPtr system, out long result);
+            public static extern float ParticleSystem_LightsModule_CUSTOM_GetIntensityMultiplier(IntPtr self, out long result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern long ParticleSystem_LightsModule_CUSTOM_GetLightPrefab(IntPtr system, out long retexception);
+            public static extern long ParticleSystem_LightsModule_CUSTOM_GetLightPrefab(IntPtr self, out long retexception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_LightsModule_CUSTOM_GetMaxLights(IntPtr system, out long exception);
+            public static extern int ParticleSystem_LightsModule_CUSTOM_GetMaxLights(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LightsModule_CUSTOM_GetRange(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_LightsModule_CUSTOM_GetRange(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_LightsModule_CUSTOM_GetRangeMultiplier(IntPtr system, out long result);
+            public static extern float ParticleSystem_LightsModule_CUSTOM_GetRangeMultiplier(IntPtr self, out long result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_LightsModule_CUSTOM_GetRatio(IntPtr system, out long result);
+            public static extern float ParticleSystem_LightsModule_CUSTOM_GetRatio(IntPtr self, out long result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_LightsModule_CUSTOM_GetSizeAffectsRange(IntPtr system, out long exceptionGCHandleId);
+            public static extern bool ParticleSystem_LightsModule_CUSTOM_GetSizeAffectsRange(IntPtr self, out long exceptionGCHandleId);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_LightsModule_CUSTOM_GetUseParticleColor(IntPtr system, out long exceptionGCHandleId);
+            public static extern bool ParticleSystem_LightsModule_CUSTOM_GetUseParticleColor(IntPtr self, out long exceptionGCHandleId);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_LightsModule_CUSTOM_GetUseRandomDistribution(IntPtr system, out long exceptionGCHandleId);
+            public static extern bool ParticleSystem_LightsModule_CUSTOM_GetUseRandomDistribution(IntPtr self, out long exceptionGCHandleId);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LightsModule_CUSTOM_SetAlphaAffectsIntensity(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_LightsModule_CUSTOM_SetAlphaAffectsIntensity(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LightsModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_LightsModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LightsModule_CUSTOM_SetIntensity(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_LightsModule_CUSTOM_SetIntensity(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LightsModule_CUSTOM_SetIntensityMultiplier(IntPtr system, float paramValue, out long exception);
+            public static extern void ParticleSystem_LightsModule_CUSTOM_SetIntensityMultiplier(IntPtr self, float paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LightsModule_CUSTOM_SetLightPrefab(IntPtr system, IntPtr paramValue, out long exception);
+            public static extern void ParticleSystem_LightsModule_CUSTOM_SetLightPrefab(IntPtr self, IntPtr paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LightsModule_CUSTOM_SetMaxLights(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_LightsModule_CUSTOM_SetMaxLights(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LightsModule_CUSTOM_SetRange(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_LightsModule_CUSTOM_SetRange(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LightsModule_CUSTOM_SetRangeMultiplier(IntPtr system, float paramValue, out long exception);
+            public static extern void ParticleSystem_LightsModule_CUSTOM_SetRangeMultiplier(IntPtr self, float paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LightsModule_CUSTOM_SetRatio(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_LightsModule_CUSTOM_SetRatio(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LightsModule_CUSTOM_SetSizeAffectsRange(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_LightsModule_CUSTOM_SetSizeAffectsRange(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LightsModule_CUSTOM_SetUseParticleColor(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_LightsModule_CUSTOM_SetUseParticleColor(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LightsModule_CUSTOM_SetUseRandomDistribution(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_LightsModule_CUSTOM_SetUseRandomDistribution(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetDampen(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetDampen(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetMagnitude(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetMagnitude(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetMagnitudeMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetMagnitudeMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetSeparateAxes(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetSeparateAxes(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetWorldSpace(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetWorldSpace(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetX(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetX(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetXMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetXMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetY(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetY(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetYMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetYMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetZ(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetZ(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetZMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_GetZMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetDampen(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetDampen(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetMagnitude(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetMagnitude(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetMagnitudeMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetMagnitudeMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetSeparateAxes(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetSeparateAxes(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetWorldSpace(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetWorldSpace(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetX(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetX(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetXMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetXMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetY(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetY(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetYMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetYMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetZ(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetZ(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetZMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_LimitVelocityOverLifetimeModule_CUSTOM_SetZMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern long ParticleSystem_MainModule_CUSTOM_GetCustomSimulationSpace(IntPtr system, out long retexception);
+            public static extern long ParticleSystem_MainModule_CUSTOM_GetCustomSimulationSpace(IntPtr self, out long retexception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_MainModule_CUSTOM_GetDuration(IntPtr system, out long exception);
+            public static extern float ParticleSystem_MainModule_CUSTOM_GetDuration(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_MainModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_MainModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_GetGravityModifier(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_GetGravityModifier(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_MainModule_CUSTOM_GetGravityModifierMultiplier(IntPtr system, out long exception);
+            public static extern float ParticleSystem_MainModule_CUSTOM_GetGravityModifierMultiplier(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_MainModule_CUSTOM_GetLoop(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_MainModule_CUSTOM_GetLoop(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_MainModule_CUSTOM_GetMaxParticles(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_MainModule_CUSTOM_GetMaxParticles(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_MainModule_CUSTOM_GetPlayOnAwake(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_MainModule_CUSTOM_GetPlayOnAwake(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_MainModule_CUSTOM_GetPrewarm(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_MainModule_CUSTOM_GetPrewarm(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_MainModule_CUSTOM_GetRandomizeRotationDirection(IntPtr system, out long exception);
+            public static extern float ParticleSystem_MainModule_CUSTOM_GetRandomizeRotationDirection(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_MainModule_CUSTOM_GetScalingMode(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_MainModule_CUSTOM_GetScalingMode(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_MainModule_CUSTOM_GetSimulationSpace(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_MainModule_CUSTOM_GetSimulationSpace(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_MainModule_CUSTOM_GetSimulationSpeed(IntPtr system, out long exception);
+            public static extern float ParticleSystem_MainModule_CUSTOM_GetSimulationSpeed(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartColor(IntPtr system, IntPtr gradient, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartColor(IntPtr self, IntPtr gradient, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartDelay(IntPtr system, IntPtr curve, out long ret);
+            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartDelay(IntPtr self, IntPtr curve, out long ret);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartDelayMultiplier(IntPtr system, out long exception);
+            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartDelayMultiplier(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartLifetime(IntPtr system, IntPtr curve, out long ret);
+            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartLifetime(IntPtr self, IntPtr curve, out long ret);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartLifetimeMultiplier(IntPtr system, out long exception);
+            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartLifetimeMultiplier(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_MainModule_CUSTOM_GetStartRotation3D(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_MainModule_CUSTOM_GetStartRotation3D(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartRotationX(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartRotationX(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartRotationXMultiplier(IntPtr system, out long exception);
+            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartRotationXMultiplier(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartRotationY(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartRotationY(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartRotationYMultiplier(IntPtr system, out long exception);
+            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartRotationYMultiplier(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartRotationZ(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartRotationZ(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartRotationZMultiplier(IntPtr system, out long exception);
+            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartRotationZMultiplier(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_MainModule_CUSTOM_GetStartSize3D(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_MainModule_CUSTOM_GetStartSize3D(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartSizeX(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartSizeX(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartSizeXMultiplier(IntPtr system, out long exception);
+            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartSizeXMultiplier(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartSizeY(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartSizeY(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartSizeYMultiplier(IntPtr system, out long exception);
+            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartSizeYMultiplier(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartSizeZ(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartSizeZ(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartSizeZMultiplier(IntPtr system, out long exception);
+            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartSizeZMultiplier(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartSpeed(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_GetStartSpeed(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartSpeedMultiplier(IntPtr system, out long exception);
+            public static extern float ParticleSystem_MainModule_CUSTOM_GetStartSpeedMultiplier(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetCustomSimulationSpace(IntPtr system, IntPtr paramValue, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetCustomSimulationSpace(IntPtr self, IntPtr paramValue, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetGravityModifier(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetGravityModifier(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetLoop(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetLoop(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetMaxParticles(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetMaxParticles(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetPlayOnAwake(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetPlayOnAwake(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetPrewarm(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetPrewarm(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetScalingMode(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetScalingMode(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetSimulationSpace(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetSimulationSpace(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartColor(IntPtr system, IntPtr gradient, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartColor(IntPtr self, IntPtr gradient, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartDelay(IntPtr system, IntPtr curve, out long ret);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartDelay(IntPtr self, IntPtr curve, out long ret);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartLifetime(IntPtr system, IntPtr curve, out long ret);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartLifetime(IntPtr self, IntPtr curve, out long ret);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartRotation3D(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartRotation3D(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartRotationX(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartRotationX(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartRotationY(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartRotationY(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartRotationZ(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartRotationZ(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartSize3D(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartSize3D(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartSizeX(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartSizeX(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartSizeY(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartSizeY(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartSizeZ(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartSizeZ(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartSpeed(IntPtr system, IntPtr curve, out long ret);
+            public static extern void ParticleSystem_MainModule_CUSTOM_SetStartSpeed(IntPtr self, IntPtr curve, out long ret);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_NoiseModule_CUSTOM_GetDamping(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_NoiseModule_CUSTOM_GetDamping(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_NoiseModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_NoiseModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetFrequency(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetFrequency(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_NoiseModule_CUSTOM_GetOctaveCount(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_NoiseModule_CUSTOM_GetOctaveCount(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetOctaveMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetOctaveMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetOctaveScale(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetOctaveScale(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_NoiseModule_CUSTOM_GetQuality(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_NoiseModule_CUSTOM_GetQuality(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_NoiseModule_CUSTOM_GetRemapEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_NoiseModule_CUSTOM_GetRemapEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_GetRemapX(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_GetRemapX(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetRemapXMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetRemapXMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_GetRemapY(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_GetRemapY(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetRemapYMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetRemapYMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_GetRemapZ(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_GetRemapZ(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetRemapZMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetRemapZMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_GetScrollSpeed(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_GetScrollSpeed(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetScrollSpeedMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetScrollSpeedMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_NoiseModule_CUSTOM_GetSeparateAxes(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_NoiseModule_CUSTOM_GetSeparateAxes(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_GetStrengthX(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_GetStrengthX(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetStrengthXMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetStrengthXMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_GetStrengthY(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_GetStrengthY(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetStrengthYMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetStrengthYMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_GetStrengthZ(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_GetStrengthZ(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetStrengthZMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_NoiseModule_CUSTOM_GetStrengthZMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetDamping(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetDamping(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetFrequency(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetFrequency(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetOctaveCount(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetOctaveCount(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetOctaveMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetOctaveMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetOctaveScale(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetOctaveScale(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetQuality(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetQuality(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetRemapEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetRemapEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetRemapX(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetRemapX(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetRemapXMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetRemapXMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetRemapY(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetRemapY(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetRemapYMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetRemapYMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetRemapZ(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetRemapZ(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetRemapZMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetRemapZMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetScrollSpeed(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetScrollSpeed(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetScrollSpeedMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetScrollSpeedMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetSeparateAxes(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetSeparateAxes(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetStrengthX(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetStrengthX(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetStrengthXMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetStrengthXMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetStrengthY(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetStrengthY(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetStrengthYMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetStrengthYMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetStrengthZ(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetStrengthZ(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetStrengthZMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_NoiseModule_CUSTOM_SetStrengthZMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_Particle_CUSTOM_GetCurrentSize(IntPtr system, IntPtr particle, out long __gc_exception);
+            public static extern float ParticleSystem_Particle_CUSTOM_GetCurrentSize(IntPtr self, IntPtr particle, out long __gc_exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_Particle_CUSTOM_INTERNAL_CALL_GetCurrentColor(IntPtr system, IntPtr particle, IntPtr paramValue, out long _exception_retptr_);
+            public static extern void ParticleSystem_Particle_CUSTOM_INTERNAL_CALL_GetCurrentColor(IntPtr self, IntPtr particle, IntPtr paramValue, out long _exception_retptr_);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_Particle_CUSTOM_INTERNAL_CALL_GetCurrentSize3D(IntPtr system, IntPtr particle, IntPtr paramValue, out long _exception_retptr_);
+            public static extern void ParticleSystem_Particle_CUSTOM_INTERNAL_CALL_GetCurrentSize3D(IntPtr self, IntPtr particle, IntPtr paramValue, out long _exception_retptr_);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_RotationBySpeedModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_RotationBySpeedModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_RotationBySpeedModule_CUSTOM_GetSeparateAxes(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_RotationBySpeedModule_CUSTOM_GetSeparateAxes(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_GetX(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_GetX(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_RotationBySpeedModule_CUSTOM_GetXMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_RotationBySpeedModule_CUSTOM_GetXMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_GetY(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_GetY(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_RotationBySpeedModule_CUSTOM_GetYMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_RotationBySpeedModule_CUSTOM_GetYMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_GetZ(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_GetZ(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_RotationBySpeedModule_CUSTOM_GetZMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_RotationBySpeedModule_CUSTOM_GetZMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_INTERNAL_CALL_GetRange(IntPtr system, IntPtr paramValue, out long exception);
+            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_INTERNAL_CALL_GetRange(IntPtr self, IntPtr paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_INTERNAL_CALL_SetRange(IntPtr system, IntPtr paramValue, out long exception);
+            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_INTERNAL_CALL_SetRange(IntPtr self, IntPtr paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_SetSeparateAxes(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_SetSeparateAxes(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_SetX(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_SetX(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_SetXMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_SetXMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_SetY(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_SetY(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_SetYMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_SetYMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_SetZ(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_SetZ(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_SetZMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_RotationBySpeedModule_CUSTOM_SetZMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetSeparateAxes(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetSeparateAxes(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetX(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetX(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetXMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetXMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetY(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetY(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetYMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetYMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetZ(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetZ(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetZMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_RotationOverLifetimeModule_CUSTOM_GetZMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetSeparateAxes(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetSeparateAxes(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetX(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetX(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetXMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetXMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetY(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetY(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetYMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetYMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetZ(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetZ(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetZMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_RotationOverLifetimeModule_CUSTOM_SetZMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
             public static extern void ParticleSystem_Set_Custom_PropLoop(IntPtr self, bool paramValue, out long __exception_gchandle);
@@ -8667,553 +8667,553 @@ namespace UnityEngineProxy
             public static extern void ParticleSystem_Set_Custom_PropUseAutoRandomSeed(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_ShapeModule_CUSTOM_GetAlignToDirection(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_ShapeModule_CUSTOM_GetAlignToDirection(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetAngle(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetAngle(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetArc(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetArc(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_ShapeModule_CUSTOM_GetArcMode(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_ShapeModule_CUSTOM_GetArcMode(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_GetArcSpeed(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_GetArcSpeed(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetArcSpeedMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetArcSpeedMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetArcSpread(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetArcSpread(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_ShapeModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_ShapeModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetLength(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetLength(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern long ParticleSystem_ShapeModule_CUSTOM_GetMesh(IntPtr system, out long retexception);
+            public static extern long ParticleSystem_ShapeModule_CUSTOM_GetMesh(IntPtr self, out long retexception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_ShapeModule_CUSTOM_GetMeshMaterialIndex(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_ShapeModule_CUSTOM_GetMeshMaterialIndex(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern long ParticleSystem_ShapeModule_CUSTOM_GetMeshRenderer(IntPtr system, out long retexception);
+            public static extern long ParticleSystem_ShapeModule_CUSTOM_GetMeshRenderer(IntPtr self, out long retexception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetMeshScale(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetMeshScale(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_ShapeModule_CUSTOM_GetMeshShapeType(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_ShapeModule_CUSTOM_GetMeshShapeType(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetNormalOffset(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetNormalOffset(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetRadius(IntPtr system, out long exception);
+            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetRadius(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_ShapeModule_CUSTOM_GetRadiusMode(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_ShapeModule_CUSTOM_GetRadiusMode(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_GetRadiusSpeed(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_GetRadiusSpeed(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetRadiusSpeedMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetRadiusSpeedMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetRadiusSpread(IntPtr system, out long exception);
+            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetRadiusSpread(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetRandomDirectionAmount(IntPtr system, out long exception);
+            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetRandomDirectionAmount(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_ShapeModule_CUSTOM_GetShapeType(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_ShapeModule_CUSTOM_GetShapeType(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern long ParticleSystem_ShapeModule_CUSTOM_GetSkinnedMeshRenderer(IntPtr system, out long retexception);
+            public static extern long ParticleSystem_ShapeModule_CUSTOM_GetSkinnedMeshRenderer(IntPtr self, out long retexception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetSphericalDirectionAmount(IntPtr system, out long exception);
+            public static extern float ParticleSystem_ShapeModule_CUSTOM_GetSphericalDirectionAmount(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_ShapeModule_CUSTOM_GetUseMeshColors(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_ShapeModule_CUSTOM_GetUseMeshColors(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_ShapeModule_CUSTOM_GetUseMeshMaterialIndex(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_ShapeModule_CUSTOM_GetUseMeshMaterialIndex(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_GetBox(IntPtr system, IntPtr paramValue, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_GetBox(IntPtr self, IntPtr paramValue, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_SetBox(IntPtr system, IntPtr paramValue, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_INTERNAL_CALL_SetBox(IntPtr self, IntPtr paramValue, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetAlignToDirection(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetAlignToDirection(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetArcMode(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetArcMode(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetArcSpeed(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetArcSpeed(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetArcSpeedMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetArcSpeedMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetMesh(IntPtr system, IntPtr paramValue, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetMesh(IntPtr self, IntPtr paramValue, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetMeshMaterialIndex(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetMeshMaterialIndex(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetMeshRenderer(IntPtr system, IntPtr paramValue, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetMeshRenderer(IntPtr self, IntPtr paramValue, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetMeshShapeType(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetMeshShapeType(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetRadiusMode(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetRadiusMode(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetRadiusSpeed(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetRadiusSpeed(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetShapeType(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetShapeType(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetSkinnedMeshRenderer(IntPtr system, IntPtr paramValue, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetSkinnedMeshRenderer(IntPtr self, IntPtr paramValue, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetUseMeshColors(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetUseMeshColors(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetUseMeshMaterialIndex(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_ShapeModule_CUSTOM_SetUseMeshMaterialIndex(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_SizeBySpeedModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_SizeBySpeedModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_SizeBySpeedModule_CUSTOM_GetSeparateAxes(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_SizeBySpeedModule_CUSTOM_GetSeparateAxes(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_GetX(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_GetX(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_SizeBySpeedModule_CUSTOM_GetXMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_SizeBySpeedModule_CUSTOM_GetXMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_GetY(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_GetY(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_SizeBySpeedModule_CUSTOM_GetYMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_SizeBySpeedModule_CUSTOM_GetYMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_GetZ(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_GetZ(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_SizeBySpeedModule_CUSTOM_GetZMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_SizeBySpeedModule_CUSTOM_GetZMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_INTERNAL_CALL_GetRange(IntPtr system, IntPtr paramValue, out long exception);
+            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_INTERNAL_CALL_GetRange(IntPtr self, IntPtr paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_INTERNAL_CALL_SetRange(IntPtr system, IntPtr paramValue, out long exception);
+            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_INTERNAL_CALL_SetRange(IntPtr self, IntPtr paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_SetSeparateAxes(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_SetSeparateAxes(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_SetX(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_SetX(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_SetXMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_SetXMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_SetY(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_SetY(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_SetYMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_SetYMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_SetZ(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_SetZ(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_SetZMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_SizeBySpeedModule_CUSTOM_SetZMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetSeparateAxes(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetSeparateAxes(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetX(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetX(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetXMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetXMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetY(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetY(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetYMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetYMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetZ(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetZ(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetZMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_SizeOverLifetimeModule_CUSTOM_GetZMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetSeparateAxes(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetSeparateAxes(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetX(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetX(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetXMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetXMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetY(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetY(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetYMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetYMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetZ(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetZ(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetZMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_SizeOverLifetimeModule_CUSTOM_SetZMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_AddSubEmitter(IntPtr system, IntPtr subEmitter, int type, int properties, out long retObj);
+            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_AddSubEmitter(IntPtr self, IntPtr subEmitter, int type, int properties, out long retObj);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern long ParticleSystem_SubEmittersModule_CUSTOM_GetBirth(IntPtr system, int index, out long exception);
+            public static extern long ParticleSystem_SubEmittersModule_CUSTOM_GetBirth(IntPtr self, int index, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern long ParticleSystem_SubEmittersModule_CUSTOM_GetCollision(IntPtr system, int index, out long exception);
+            public static extern long ParticleSystem_SubEmittersModule_CUSTOM_GetCollision(IntPtr self, int index, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern long ParticleSystem_SubEmittersModule_CUSTOM_GetDeath(IntPtr system, int index, out long exception);
+            public static extern long ParticleSystem_SubEmittersModule_CUSTOM_GetDeath(IntPtr self, int index, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_SubEmittersModule_CUSTOM_GetEnabled(IntPtr system, out long exceptionGCHandleId);
+            public static extern bool ParticleSystem_SubEmittersModule_CUSTOM_GetEnabled(IntPtr self, out long exceptionGCHandleId);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_SubEmittersModule_CUSTOM_GetSubEmitterProperties(IntPtr system, int index, out long exceptionGCHandle);
+            public static extern int ParticleSystem_SubEmittersModule_CUSTOM_GetSubEmitterProperties(IntPtr self, int index, out long exceptionGCHandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern long ParticleSystem_SubEmittersModule_CUSTOM_GetSubEmitterSystem(IntPtr system, int index, out long exception);
+            public static extern long ParticleSystem_SubEmittersModule_CUSTOM_GetSubEmitterSystem(IntPtr self, int index, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_SubEmittersModule_CUSTOM_GetSubEmitterType(IntPtr system, int index, out long exceptionGCHandle);
+            public static extern int ParticleSystem_SubEmittersModule_CUSTOM_GetSubEmitterType(IntPtr self, int index, out long exceptionGCHandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_SubEmittersModule_CUSTOM_GetSubEmittersCount(IntPtr system, out long exception);
+            public static extern int ParticleSystem_SubEmittersModule_CUSTOM_GetSubEmittersCount(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_RemoveSubEmitter(IntPtr system, int index, out long __ex);
+            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_RemoveSubEmitter(IntPtr self, int index, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_SetBirth(IntPtr system, int index, IntPtr paramValue, out long exception);
+            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_SetBirth(IntPtr self, int index, IntPtr paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_SetCollision(IntPtr system, int index, IntPtr paramValue, out long exception);
+            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_SetCollision(IntPtr self, int index, IntPtr paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_SetDeath(IntPtr system, int index, IntPtr paramValue, out long exception);
+            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_SetDeath(IntPtr self, int index, IntPtr paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_SetSubEmitterProperties(IntPtr system, int index, int properties, out long exception);
+            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_SetSubEmitterProperties(IntPtr self, int index, int properties, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_SetSubEmitterSystem(IntPtr system, int index, IntPtr subEmitter, out long exception);
+            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_SetSubEmitterSystem(IntPtr self, int index, IntPtr subEmitter, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_SetSubEmitterType(IntPtr system, int index, int type, out long exception);
+            public static extern void ParticleSystem_SubEmittersModule_CUSTOM_SetSubEmitterType(IntPtr self, int index, int type, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetAnimationType(IntPtr system, out long exception);
+            public static extern int ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetAnimationType(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetCycleCount(IntPtr system, out long exception);
+            public static extern int ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetCycleCount(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetEnabled(IntPtr system, out long exceptionGCHandleId);
+            public static extern bool ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetEnabled(IntPtr self, out long exceptionGCHandleId);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetFlipU(IntPtr system, out long result);
+            public static extern float ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetFlipU(IntPtr self, out long result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetFlipV(IntPtr system, out long result);
+            public static extern float ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetFlipV(IntPtr self, out long result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetFrameOverTime(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetFrameOverTime(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetFrameOverTimeMultiplier(IntPtr system, out long result);
+            public static extern float ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetFrameOverTimeMultiplier(IntPtr self, out long result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetNumTilesX(IntPtr system, out long exception);
+            public static extern int ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetNumTilesX(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetNumTilesY(IntPtr system, out long exception);
+            public static extern int ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetNumTilesY(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetRowIndex(IntPtr system, out long exception);
+            public static extern int ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetRowIndex(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetStartFrame(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetStartFrame(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetStartFrameMultiplier(IntPtr system, out long result);
+            public static extern float ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetStartFrameMultiplier(IntPtr self, out long result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetUVChannelMask(IntPtr system, out long exception);
+            public static extern int ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetUVChannelMask(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetUseRandomRow(IntPtr system, out long exceptionGCHandleId);
+            public static extern bool ParticleSystem_TextureSheetAnimationModule_CUSTOM_GetUseRandomRow(IntPtr self, out long exceptionGCHandleId);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetAnimationType(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetAnimationType(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetCycleCount(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetCycleCount(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFlipU(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFlipU(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFlipV(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFlipV(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFrameOverTime(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFrameOverTime(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFrameOverTimeMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetFrameOverTimeMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetNumTilesX(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetNumTilesX(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetNumTilesY(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetNumTilesY(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetRowIndex(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetRowIndex(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetStartFrame(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetStartFrame(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetStartFrameMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetStartFrameMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetUVChannelMask(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetUVChannelMask(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetUseRandomRow(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_TextureSheetAnimationModule_CUSTOM_SetUseRandomRow(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_GetColorOverLifetime(IntPtr system, IntPtr gradient, out long exception);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_GetColorOverLifetime(IntPtr self, IntPtr gradient, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_GetColorOverTrail(IntPtr system, IntPtr gradient, out long exception);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_GetColorOverTrail(IntPtr self, IntPtr gradient, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_TrailModule_CUSTOM_GetDieWithParticles(IntPtr system, out long exceptionGCHandleId);
+            public static extern bool ParticleSystem_TrailModule_CUSTOM_GetDieWithParticles(IntPtr self, out long exceptionGCHandleId);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_TrailModule_CUSTOM_GetEnabled(IntPtr system, out long exceptionGCHandleId);
+            public static extern bool ParticleSystem_TrailModule_CUSTOM_GetEnabled(IntPtr self, out long exceptionGCHandleId);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_TrailModule_CUSTOM_GetInheritParticleColor(IntPtr system, out long exceptionGCHandleId);
+            public static extern bool ParticleSystem_TrailModule_CUSTOM_GetInheritParticleColor(IntPtr self, out long exceptionGCHandleId);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_GetLifetime(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_GetLifetime(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_TrailModule_CUSTOM_GetLifetimeMultiplier(IntPtr system, out long result);
+            public static extern float ParticleSystem_TrailModule_CUSTOM_GetLifetimeMultiplier(IntPtr self, out long result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_TrailModule_CUSTOM_GetMinVertexDistance(IntPtr system, out long result);
+            public static extern float ParticleSystem_TrailModule_CUSTOM_GetMinVertexDistance(IntPtr self, out long result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_TrailModule_CUSTOM_GetRatio(IntPtr system, out long result);
+            public static extern float ParticleSystem_TrailModule_CUSTOM_GetRatio(IntPtr self, out long result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_TrailModule_CUSTOM_GetSizeAffectsLifetime(IntPtr system, out long exceptionGCHandleId);
+            public static extern bool ParticleSystem_TrailModule_CUSTOM_GetSizeAffectsLifetime(IntPtr self, out long exceptionGCHandleId);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_TrailModule_CUSTOM_GetSizeAffectsWidth(IntPtr system, out long exceptionGCHandleId);
+            public static extern bool ParticleSystem_TrailModule_CUSTOM_GetSizeAffectsWidth(IntPtr self, out long exceptionGCHandleId);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_TrailModule_CUSTOM_GetTextureMode(IntPtr system, out long exception);
+            public static extern int ParticleSystem_TrailModule_CUSTOM_GetTextureMode(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_GetWidthOverTrail(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_GetWidthOverTrail(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_TrailModule_CUSTOM_GetWidthOverTrailMultiplier(IntPtr system, out long result);
+            public static extern float ParticleSystem_TrailModule_CUSTOM_GetWidthOverTrailMultiplier(IntPtr self, out long result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_TrailModule_CUSTOM_GetWorldSpace(IntPtr system, out long exceptionGCHandleId);
+            public static extern bool ParticleSystem_TrailModule_CUSTOM_GetWorldSpace(IntPtr self, out long exceptionGCHandleId);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_SetColorOverLifetime(IntPtr system, IntPtr gradient, out long exception);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_SetColorOverLifetime(IntPtr self, IntPtr gradient, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_SetColorOverTrail(IntPtr system, IntPtr gradient, out long exception);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_SetColorOverTrail(IntPtr self, IntPtr gradient, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_SetDieWithParticles(IntPtr system, bool paramValue, out long exceptionHandle);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_SetDieWithParticles(IntPtr self, bool paramValue, out long exceptionHandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_SetInheritParticleColor(IntPtr system, bool paramValue, out long exceptionHandle);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_SetInheritParticleColor(IntPtr self, bool paramValue, out long exceptionHandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_SetLifetime(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_SetLifetime(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_SetLifetimeMultiplier(IntPtr system, float paramValue, out long exception);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_SetLifetimeMultiplier(IntPtr self, float paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_SetMinVertexDistance(IntPtr system, float paramValue, out long exception);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_SetMinVertexDistance(IntPtr self, float paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_SetRatio(IntPtr system, float paramValue, out long exception);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_SetRatio(IntPtr self, float paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_SetSizeAffectsLifetime(IntPtr system, bool paramValue, out long exceptionHandle);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_SetSizeAffectsLifetime(IntPtr self, bool paramValue, out long exceptionHandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_SetSizeAffectsWidth(IntPtr system, bool paramValue, out long exceptionHandle);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_SetSizeAffectsWidth(IntPtr self, bool paramValue, out long exceptionHandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_SetTextureMode(IntPtr system, float paramValue, out long exception);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_SetTextureMode(IntPtr self, float paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_SetWidthOverTrail(IntPtr system, IntPtr curve, out long exception);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_SetWidthOverTrail(IntPtr self, IntPtr curve, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_SetWidthOverTrailMultiplier(IntPtr system, float paramValue, out long exception);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_SetWidthOverTrailMultiplier(IntPtr self, float paramValue, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TrailModule_CUSTOM_SetWorldSpace(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_TrailModule_CUSTOM_SetWorldSpace(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern long ParticleSystem_TriggerModule_CUSTOM_GetCollider(IntPtr system, int index, out long exception);
+            public static extern long ParticleSystem_TriggerModule_CUSTOM_GetCollider(IntPtr self, int index, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_TriggerModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_TriggerModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_TriggerModule_CUSTOM_GetEnter(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_TriggerModule_CUSTOM_GetEnter(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_TriggerModule_CUSTOM_GetExit(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_TriggerModule_CUSTOM_GetExit(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_TriggerModule_CUSTOM_GetInside(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_TriggerModule_CUSTOM_GetInside(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_TriggerModule_CUSTOM_GetMaxColliderCount(IntPtr system, out long exception);
+            public static extern int ParticleSystem_TriggerModule_CUSTOM_GetMaxColliderCount(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern int ParticleSystem_TriggerModule_CUSTOM_GetOutside(IntPtr system, out long __cacheData);
+            public static extern int ParticleSystem_TriggerModule_CUSTOM_GetOutside(IntPtr self, out long __cacheData);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_TriggerModule_CUSTOM_GetRadiusScale(IntPtr system, out long result);
+            public static extern float ParticleSystem_TriggerModule_CUSTOM_GetRadiusScale(IntPtr self, out long result);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TriggerModule_CUSTOM_SetCollider(IntPtr system, int index, IntPtr collider, out long exception);
+            public static extern void ParticleSystem_TriggerModule_CUSTOM_SetCollider(IntPtr self, int index, IntPtr collider, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TriggerModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_TriggerModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TriggerModule_CUSTOM_SetEnter(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_TriggerModule_CUSTOM_SetEnter(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TriggerModule_CUSTOM_SetExit(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_TriggerModule_CUSTOM_SetExit(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TriggerModule_CUSTOM_SetInside(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_TriggerModule_CUSTOM_SetInside(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TriggerModule_CUSTOM_SetOutside(IntPtr system, int paramValue, out long __ex);
+            public static extern void ParticleSystem_TriggerModule_CUSTOM_SetOutside(IntPtr self, int paramValue, out long __ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_TriggerModule_CUSTOM_SetRadiusScale(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_TriggerModule_CUSTOM_SetRadiusScale(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetEnabled(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetEnabled(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern bool ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetWorldSpace(IntPtr system, out long exception);
+            public static extern bool ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetWorldSpace(IntPtr self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetX(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetX(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetXMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetXMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetY(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetY(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetYMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetYMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetZ(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetZ(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern float ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetZMultiplier(IntPtr system, out long outExceptionToken);
+            public static extern float ParticleSystem_VelocityOverLifetimeModule_CUSTOM_GetZMultiplier(IntPtr self, out long outExceptionToken);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetEnabled(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetEnabled(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetWorldSpace(IntPtr system, bool paramValue, out long __exception_gchandle);
+            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetWorldSpace(IntPtr self, bool paramValue, out long __exception_gchandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetX(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetX(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetXMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetXMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetY(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetY(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetYMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetYMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetZ(IntPtr system, IntPtr curve, out long exceptionGCHandleToThrow);
+            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetZ(IntPtr self, IntPtr curve, out long exceptionGCHandleToThrow);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetZMultiplier(IntPtr system, float paramValue, out long ex);
+            public static extern void ParticleSystem_VelocityOverLifetimeModule_CUSTOM_SetZMultiplier(IntPtr self, float paramValue, out long ex);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
             public static extern bool PerformanceReporting_Get_Custom_PropEnabled(out long exception);
@@ -14136,22 +14136,22 @@ namespace UnityEngineProxy
             public static extern long VisibleReflectionProbe_CUSTOM_GetTextureObject(int textureId, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern long WWW_CUSTOM_GetAudioClipInternal(long arg_self, bool threeD, bool stream, bool compressed, int audioType, out long retObj);
+            public static extern long WWW_CUSTOM_GetAudioClipInternal(long self, bool threeD, bool stream, bool compressed, int audioType, out long retObj);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
             public static extern long WWW_CUSTOM_GetMovieTextureInternal(long self, out long exception);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern long WWW_CUSTOM_GetTexture(long arg_self, bool markNonReadable, out long retObj);
+            public static extern long WWW_CUSTOM_GetTexture(long self, bool markNonReadable, out long retObj);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
             public static extern void WWW_CUSTOM_INTERNAL_CALL_GetError(long self, IntPtr paramValue, out long exceptionGCHandle);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void WWW_CUSTOM_INTERNAL_CALL_WWW(long arg_self, IntPtr url_ptr, IntPtr hash, uint crc, out long retObj);
+            public static extern void WWW_CUSTOM_INTERNAL_CALL_WWW(long self, IntPtr url_ptr, IntPtr hash, uint crc, out long retObj);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
-            public static extern void WWW_CUSTOM_InitWWW(long arg_self, IntPtr url_ptr, long postData, long iHeaders, out long retObj);
+            public static extern void WWW_CUSTOM_InitWWW(long self, IntPtr url_ptr, long postData, long iHeaders, out long retObj);
 
             [DllImport(Library, CharSet = CharSet.Unicode)]
             public static extern void WWW_CUSTOM_LoadImageIntoTexture(long self, IntPtr tex, out long exceptionGCHandle);

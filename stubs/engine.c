@@ -2,7 +2,8 @@
  * Stand-in for the engine's native player: the core that the entry functions, written from the
  * PInvokeCalls declarations by entries.py at build time, share. It keeps the values that setters
  * hand in, per entry pair and receiver, and makes the managed NullReferenceException that an entry
- * reports for a null receiver, through the callback that NativeEngine.Start registers.
+ * reports for a null receiver, through the callback that NativeEngine.Start registers. A receiver
+ * that goes as a retained GC handle is keyed by the id of the object behind it, through the second.
  */
 #include <pthread.h>
 #include <stdint.h>
@@ -19,17 +20,24 @@ typedef struct slot
 } slot;
 
 static int64_t (*new_null_reference)(void);
+static int64_t (*object_id)(int64_t);
 static slot *slots[4096];
 static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
 
-void EnginePlayer_Start(int64_t (*null_reference)(void))
+void EnginePlayer_Start(int64_t (*null_reference)(void), int64_t (*id)(int64_t))
 {
     new_null_reference = null_reference;
+    object_id = id;
 }
 
 int64_t engine_null_reference(void)
 {
     return new_null_reference ? new_null_reference() : 0;
+}
+
+int64_t engine_object_id(int64_t handle)
+{
+    return object_id ? object_id(handle) : handle;
 }
 
 static slot *find(int pair, intptr_t self, int create)

@@ -1,9 +1,11 @@
 """Writes the native engine stand-in's entry functions, one for each PInvokeCalls declaration.
 
 usage: python3 entries.py PInvokeCalls.cs entries.c
-Each entry clears the error slot, reports a NullReferenceException for a zero receiver (`self`),
-keeps the value of a setter for its getter twin, keeps the store licence unpaid, and else returns
-zero. engine.c holds what they share.
+Each entry clears the error slot, reports a NullReferenceException for a zero receiver (`self`,
+wherever it stands), keeps the value of a setter for its getter twin per receiver, keeps the store
+licence unpaid, and else returns zero. A receiver that goes as a retained GC handle (a long) is a new
+handle on each call, so its values are kept by the id of the object behind it. engine.c holds what
+they share.
 """
 import re
 import sys
@@ -25,7 +27,8 @@ for ret, name, params in re.findall(r'public static extern (\S+) (\w+)\((.*)\);'
     entries[name] = (ret, [(a[-2], a[-1].lstrip('@')) for a in args])
 
 def receiver(args):
-    return args[0][1] == 'self' if args[:-1] else False
+    names = [name for _, name in args[:-1]]
+    return names.index('self') if 'self' in names else None
 
 pairs = {}
 for name, (ret, args) in entries.items():
@@ -36,8 +39,8 @@ for name, (ret, args) in entries.items():
         if getter_name not in entries:
             continue
         getter_ret, getter_args = entries[getter_name]
-        values = args[1:-1] if receiver(args) else args[:-1]
-        if len(values) != 1 or receiver(getter_args) != receiver(args) or len(getter_args) != len(args) - 1:
+        values = [arg for arg in args[:-1] if arg[1] != 'self']
+        if len(values) != 1 or (receiver(getter_args) is None) != (receiver(args) is None) or len(getter_args) != len(args) - 1:
             continue
         kind = values[0][0]
         if getter_ret == kind or (getter_ret == 'string' and kind == 'IntPtr'):
@@ -47,7 +50,7 @@ for name, (ret, args) in entries.items():
 
 out = ['/* Written by entries.py from the PInvokeCalls declarations; do not edit. */',
        '#include <stdint.h>', '#include <string.h>',
-       'int64_t engine_null_reference(void);',
+       'int64_t engine_null_reference(void);', 'int64_t engine_object_id(int64_t);',
        'void engine_store(int, intptr_t, int64_t);', 'int64_t engine_load(int, intptr_t);',
        'void engine_store_text(int, intptr_t, const uint16_t *);', 'uint16_t *engine_load_text(int, intptr_t);']
 for name, (ret, args) in entries.items():
@@ -56,9 +59,11 @@ for name, (ret, args) in entries.items():
     error = 'a%d' % (len(args) - 1)
     zero = 'return;' if ret == 'void' else 'return 0;'
     body = ['*%s = 0;' % error]
-    self = 'a0' if receiver(args) else '0'
-    if receiver(args):
-        body.append('if (!a0) { *%s = engine_null_reference(); %s }' % (error, zero))
+    self = '0' if receiver(args) is None else 'a%d' % receiver(args)
+    if receiver(args) is not None:
+        body.append('if (!%s) { *%s = engine_null_reference(); %s }' % (self, error, zero))
+        if args[receiver(args)][0] == 'long':
+            self = 'engine_object_id(%s)' % self
     if name in pairs:
         pair, role, kind = pairs[name]
         value = 'a%d' % (len(args) - 2)
