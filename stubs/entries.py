@@ -59,10 +59,11 @@ for name, (ret, args) in entries.items():
     error = 'a%d' % (len(args) - 1)
     zero = 'return;' if ret == 'void' else 'return 0;'
     body = ['*%s = 0;' % error]
-    self = '0' if receiver(args) is None else 'a%d' % receiver(args)
-    if receiver(args) is not None:
+    at = receiver(args)
+    self = '0' if at is None else 'a%d' % at
+    if at is not None:
         body.append('if (!%s) { *%s = engine_null_reference(); %s }' % (self, error, zero))
-        if args[receiver(args)][0] == 'long':
+        if args[at][0] == 'long':
             self = 'engine_object_id(%s)' % self
     if name in pairs:
         pair, role, kind = pairs[name]
